@@ -14,8 +14,8 @@ namespace Com.Salesforce.Marketingcloud.Mellevex.Components.Events
         static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/salesforce/marketingcloud/mellevex/components/events/OrderEvent", typeof (OrderEventInvoker));
 
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "This is a property and must start with an upper-case letter")]
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-            [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
             [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
             get { return _members; }
         }
@@ -25,8 +25,8 @@ namespace Com.Salesforce.Marketingcloud.Mellevex.Components.Events
         /// resolve against OrderEvent's Java members and not a subclass's.
         /// </summary>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "This is a property and must start with an upper-case letter")]
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         protected override global::System.Type ThresholdType {
-            [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
             [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
             get { return _members.ManagedPeerType; }
         }

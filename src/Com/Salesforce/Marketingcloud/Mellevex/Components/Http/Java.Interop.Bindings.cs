@@ -30,64 +30,11 @@ namespace Com.Salesforce.Marketingcloud.Mellevex.Components.Logging
 namespace Com.Salesforce.Marketingcloud.Mellevex.Modules
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.salesforce.marketingcloud.mellevex.modules']/interface[@name='Config']"
-	[Register ("com/salesforce/marketingcloud/mellevex/modules/Config", "", "Com.Salesforce.Marketingcloud.Mellevex.Modules.IConfigInvoker")]
 	public partial interface IConfig : IDisposable, IJavaObject, IJavaPeerable {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.salesforce.marketingcloud.mellevex.modules']/interface[@name='Config']/method[@name='getModuleApplicationId' and count(parameter)=0]"
-		string? ModuleApplicationId {
-			// Binds this getter to the Java method getModuleApplicationId. The signature
-			// ()Ljava/lang/String; means no arguments and a Java String return. The property is
-			// typed string? to match, so callers must handle null. The third argument is the
-			// connector, written as handler method, then invoker type, then assembly
-			// (MelleVex.Android). The runtime uses it to route Java calls into a .NET
-			// implementation. These strings are not checked at build time, so a typo in any part
-			// only fails at run time.
-			[Register ("getModuleApplicationId", "()Ljava/lang/String;", "GetGetModuleApplicationIdHandler:Com.Salesforce.Marketingcloud.Mellevex.Modules.IConfigInvoker, MelleVex.Android")]
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.salesforce.marketingcloud.mellevex.modules']/interface[@name='Config']/method[@name='getModuleIdentifier' and count(parameter)=0]"
-		global::Com.Salesforce.Marketingcloud.Mellevex.Modules.ModuleIdentifier ModuleIdentifier {
-			// In the return type L…/ModuleIdentifier; the Java class name uses slashes and ends
-			// with a semicolon. It must name the class exactly, or the method is not found. This
-			// property is not marked nullable, unlike ModuleApplicationId.
-			[Register ("getModuleIdentifier", "()Lcom/salesforce/marketingcloud/mellevex/modules/ModuleIdentifier;", "GetGetModuleIdentifierHandler:Com.Salesforce.Marketingcloud.Mellevex.Modules.IConfigInvoker, MelleVex.Android")]
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.salesforce.marketingcloud.mellevex.modules']/interface[@name='Config']/method[@name='getVersion' and count(parameter)=0]"
-		int Version {
-			[Register ("getVersion", "()I", "GetGetVersionHandler:Com.Salesforce.Marketingcloud.Mellevex.Modules.IConfigInvoker, MelleVex.Android")]
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.salesforce.marketingcloud.mellevex.modules']/interface[@name='Config']/method[@name='init' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.salesforce.marketingcloud.mellevex.MelleVexComponents'] and parameter[3][@type='com.salesforce.marketingcloud.mellevex.modules.ModuleReadyListener']]"
-		[Register ("init", "(Landroid/content/Context;Lcom/salesforce/marketingcloud/mellevex/MelleVexComponents;Lcom/salesforce/marketingcloud/mellevex/modules/ModuleReadyListener;)V", "GetInit_Landroid_content_Context_Lcom_salesforce_marketingcloud_mellevex_MelleVexComponents_Lcom_salesforce_marketingcloud_mellevex_modules_ModuleReadyListener_Handler:Com.Salesforce.Marketingcloud.Mellevex.Modules.IConfigInvoker, MelleVex.Android")]
-		void Init (global::Android.Content.Context context, global::Com.Salesforce.Marketingcloud.Mellevex.MelleVexComponents components, global::Com.Salesforce.Marketingcloud.Mellevex.Modules.IModuleReadyListener listener);
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.salesforce.marketingcloud.mellevex.modules']/interface[@name='ModuleInterface']"
-	[Register ("com/salesforce/marketingcloud/mellevex/modules/ModuleInterface", "", "Com.Salesforce.Marketingcloud.Mellevex.Modules.IModuleInterfaceInvoker")]
 	public partial interface IModuleInterface : IDisposable, IJavaObject, IJavaPeerable {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.salesforce.marketingcloud.mellevex.modules']/interface[@name='ModuleInterface']/method[@name='getModuleIdentity' and count(parameter)=0]"
-		global::Com.Salesforce.Marketingcloud.Mellevex.Components.Identity.ModuleIdentity ModuleIdentity {
-			// The attribute sits on the accessor rather than the property because registration is
-			// per Java method. The C# property name can change, but the Java name
-			// getModuleIdentity and its signature must stay as they are. The invoker named here is
-			// IModuleInterfaceInvoker, not IConfigInvoker, because each interface routes through
-			// its own invoker type.
-			[Register ("getModuleIdentity", "()Lcom/salesforce/marketingcloud/mellevex/components/identity/ModuleIdentity;", "GetGetModuleIdentityHandler:Com.Salesforce.Marketingcloud.Mellevex.Modules.IModuleInterfaceInvoker, MelleVex.Android")]
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.salesforce.marketingcloud.mellevex.modules']/interface[@name='ModuleInterface']/method[@name='getState' and count(parameter)=0]"
-		global::Org.Json.JSONObject State {
-			// Returns an Org.Json.JSONObject, so the state stays a Java object and every read goes
-			// through Java calls. The signature must keep the exact class Lorg/json/JSONObject;.
-			// Following the same pattern as the other getters, getState gives the handler
-			// GetGetStateHandler.
-			[Register ("getState", "()Lorg/json/JSONObject;", "GetGetStateHandler:Com.Salesforce.Marketingcloud.Mellevex.Modules.IModuleInterfaceInvoker, MelleVex.Android")]
-			get;
-		}
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.salesforce.marketingcloud.mellevex.modules']/interface[@name='ModuleReadyListener']"
@@ -102,11 +49,7 @@ namespace Com.Salesforce.Marketingcloud.Mellevex.Modules
 namespace Com.Salesforce.Marketingcloud.Mellevex.Modules.Cdp
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.salesforce.marketingcloud.mellevex.modules.cdp']/interface[@name='CdpModuleReadyListener']"
-	[Register ("com/salesforce/marketingcloud/mellevex/modules/cdp/CdpModuleReadyListener", "", "Com.Salesforce.Marketingcloud.Mellevex.Modules.Cdp.ICdpModuleReadyListenerInvoker")]
 	public partial interface ICdpModuleReadyListener : global::Com.Salesforce.Marketingcloud.Mellevex.Modules.IModuleReadyListener, IDisposable, IJavaObject, IJavaPeerable {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.salesforce.marketingcloud.mellevex.modules.cdp']/interface[@name='CdpModuleReadyListener']/method[@name='ready' and count(parameter)=1 and parameter[1][@type='com.salesforce.marketingcloud.mellevex.modules.cdp.CdpModuleInterface']]"
-		[Register ("ready", "(Lcom/salesforce/marketingcloud/mellevex/modules/cdp/CdpModuleInterface;)V", "GetReady_Lcom_salesforce_marketingcloud_mellevex_modules_cdp_CdpModuleInterface_Handler:Com.Salesforce.Marketingcloud.Mellevex.Modules.Cdp.ICdpModuleReadyListenerInvoker, MelleVex.Android")]
-		void Ready (global::Com.Salesforce.Marketingcloud.Mellevex.Modules.Cdp.CdpModuleInterface module);
 	}
 }
 

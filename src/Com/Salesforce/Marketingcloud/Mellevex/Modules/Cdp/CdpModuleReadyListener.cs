@@ -6,7 +6,7 @@ namespace Com.Salesforce.Marketingcloud.Mellevex.Modules.Cdp
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.salesforce.marketingcloud.mellevex.modules.cdp']/interface[@name='CdpModuleReadyListener']"
 	[Register ("com/salesforce/marketingcloud/mellevex/modules/cdp/CdpModuleReadyListener", "", "Com.Salesforce.Marketingcloud.Mellevex.Modules.Cdp.ICdpModuleReadyListenerInvoker")]
-	public interface ICdpModuleReadyListener : IJavaObject, IJavaPeerable, global::Com.Salesforce.Marketingcloud.Mellevex.Modules.IModuleReadyListener {
+	public partial interface ICdpModuleReadyListener : IJavaObject, IJavaPeerable, global::Com.Salesforce.Marketingcloud.Mellevex.Modules.IModuleReadyListener {
 		/// <summary>
 		/// The connector string names the invoker type and assembly. The runtime uses it to find
 		/// the handler when a managed class implements this interface.
