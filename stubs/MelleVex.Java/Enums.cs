@@ -1,4 +1,4 @@
-// The Java side of the SDK's enums and the InitializationStatus interface, in the SDK's Java
+// The Java side of the SDK's enums, the InitializationStatus interface and BuildConfig, in the SDK's Java
 // library stand-in: values () in declaration order, valueOf (name) refusing unknown names.
 using Jvm;
 
@@ -51,3 +51,6 @@ public sealed class InitializationStatusCompanion
 {
 	public const int SUCCESS = InitializationStatus.SUCCESS, FAILURE = InitializationStatus.FAILURE;
 }
+
+[JavaClass ("com/salesforce/marketingcloud/mellevex/BuildConfig")]
+public sealed class BuildConfig { }

@@ -44,22 +44,16 @@ public static class JNINativeWrapper
 	public static Delegate CreateDelegate (Delegate dlg) => dlg;
 }
 
-[StructLayout (LayoutKind.Explicit)]
+/// <summary>A JNI argument; it has the layout of JniArgumentValue, which reads it.</summary>
+[StructLayout (LayoutKind.Explicit, Size = 8)]
 public struct JValue
 {
 	[FieldOffset (0)] internal IntPtr l;
 	[FieldOffset (0)] internal int i;
-	[FieldOffset (0)] internal long j;
-	[FieldOffset (0)] internal bool z;
-	[FieldOffset (0)] internal double d;
 
 	public JValue (IntPtr value) { this = default; l = value; }
 	public JValue (IJavaObject? value) : this (value?.Handle ?? IntPtr.Zero) { }
 	public JValue (int value) { this = default; i = value; }
-
-	internal object? ToJava (string kind) => kind switch {
-		"I" => i, "J" => j, "Z" => z, "D" => d, _ => JavaVM.Resolve (l),
-	};
 }
 
 public static unsafe class JNIEnv
@@ -121,8 +115,7 @@ public static unsafe class JNIEnv
 		(string name, string sig) m;
 		lock (methods)
 			m = methods [(int) method - 1];
-		var kinds = JavaVM.ParseSignature (m.sig).parameters;
-		var a = kinds.Select ((k, n) => args [n].ToJava (k)).ToArray ();
+		var a = JniArgumentValue.ToJava (m.sig, (JniArgumentValue*) args);
 		return JavaVM.Guard (() => JavaVM.Call (JavaVM.Resolve (handle), m.name, m.sig, a));
 	}
 

@@ -32,18 +32,10 @@ public struct JniArgumentValue
 	public JniArgumentValue (bool value) { this = default; z = value; }
 	public JniArgumentValue (double value) { this = default; d = value; }
 
-	internal object? ToJava (string kind) => kind switch {
-		"I" => i, "J" => j, "Z" => z, "D" => d, _ => JavaVM.Resolve (l),
-	};
-
-	internal static unsafe object? [] ToJava (string sig, JniArgumentValue* args)
-	{
-		var kinds = JavaVM.ParseSignature (sig).parameters;
-		var result = new object? [kinds.Length];
-		for (int n = 0; n < kinds.Length; n++)
-			result [n] = args [n].ToJava (kinds [n]);
-		return result;
-	}
+	internal static unsafe object? [] ToJava (string sig, JniArgumentValue* args) =>
+		JavaVM.ParseSignature (sig).parameters.Select ((kind, n) => kind switch {
+			"I" => args [n].i, "J" => args [n].j, "Z" => args [n].z, "D" => (object?) args [n].d, _ => JavaVM.Resolve (args [n].l),
+		}).ToArray ();
 }
 
 public class JniType (string name)
