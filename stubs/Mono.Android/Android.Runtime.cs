@@ -120,7 +120,6 @@ public static unsafe class JNIEnv
 	}
 
 	public static void CallVoidMethod (IntPtr handle, IntPtr method, JValue* args) => Call (handle, method, args);
-	public static void CallVoidMethod (IntPtr handle, IntPtr method) => Call (handle, method, null);
 	public static int CallIntMethod (IntPtr handle, IntPtr method) => (int) Call (handle, method, null)!;
 	public static IntPtr CallObjectMethod (IntPtr handle, IntPtr method) => JavaVM.Handle (Call (handle, method, null));
 }

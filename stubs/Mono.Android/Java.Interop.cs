@@ -17,24 +17,18 @@ public readonly struct JniObjectReference (IntPtr handle)
 	public IntPtr Handle { get; } = handle;
 }
 
-[StructLayout (LayoutKind.Explicit)]
+[StructLayout (LayoutKind.Explicit, Size = 8)]
 public struct JniArgumentValue
 {
 	[FieldOffset (0)] internal IntPtr l;
 	[FieldOffset (0)] internal int i;
-	[FieldOffset (0)] internal long j;
-	[FieldOffset (0)] internal bool z;
-	[FieldOffset (0)] internal double d;
 
 	public JniArgumentValue (IntPtr value) { this = default; l = value; }
 	public JniArgumentValue (int value) { this = default; i = value; }
-	public JniArgumentValue (long value) { this = default; j = value; }
-	public JniArgumentValue (bool value) { this = default; z = value; }
-	public JniArgumentValue (double value) { this = default; d = value; }
 
 	internal static unsafe object? [] ToJava (string sig, JniArgumentValue* args) =>
 		JavaVM.ParseSignature (sig).parameters.Select ((kind, n) => kind switch {
-			"I" => args [n].i, "J" => args [n].j, "Z" => args [n].z, "D" => (object?) args [n].d, _ => JavaVM.Resolve (args [n].l),
+			"I" => args [n].i, _ => JavaVM.Resolve (args [n].l),
 		}).ToArray ();
 }
 
