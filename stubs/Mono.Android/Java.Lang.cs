@@ -48,7 +48,8 @@ namespace Java.Lang
 		public static T? GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
 			GetObject<T> (handle, transfer);
 
-		object? Call (string name, string sig, params object? [] args) => JavaVM.Guard (() => JavaVM.Call (JavaVM.Resolve (handle), name, sig, args));
+		/// <summary>A virtual Java call on this object, as a .NET caller makes one.</summary>
+		internal object? Call (string name, string sig, params object? [] args) => JavaVM.Guard (() => JavaVM.Call (JavaVM.Resolve (handle), name, sig, args));
 
 		public override string ToString () => handle == IntPtr.Zero ? base.ToString ()! : (string) Call ("toString", "()Ljava/lang/String;")!;
 
@@ -83,8 +84,8 @@ namespace Java.Lang
 	{
 		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public string Name () => (string) JavaVM.Guard (() => JavaVM.Call (JavaVM.Resolve (Handle), "name", "()Ljava/lang/String;"))!;
-		public int Ordinal () => (int) JavaVM.Guard (() => JavaVM.Call (JavaVM.Resolve (Handle), "ordinal", "()I"))!;
+		public string Name () => (string) Call ("name", "()Ljava/lang/String;")!;
+		public int Ordinal () => (int) Call ("ordinal", "()I")!;
 	}
 
 	[Register ("java/lang/String", DoNotGenerateAcw = true)]
@@ -152,7 +153,7 @@ namespace Org.Json
 
 		public JSONObject Put (string name, Java.Lang.Object? value)
 		{
-			JavaVM.Guard (() => JavaVM.Call (JavaVM.Resolve (Handle), "put", "(Ljava/lang/String;Ljava/lang/Object;)Lorg/json/JSONObject;", name, JavaVM.Resolve (value?.Handle ?? IntPtr.Zero)));
+			Call ("put", "(Ljava/lang/String;Ljava/lang/Object;)Lorg/json/JSONObject;", name, JavaVM.Resolve (value?.Handle ?? IntPtr.Zero));
 			return this;
 		}
 	}
