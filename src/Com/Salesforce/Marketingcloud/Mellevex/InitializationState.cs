@@ -47,8 +47,8 @@ namespace Com.Salesforce.Marketingcloud.Mellevex {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.salesforce.marketingcloud.mellevex']/class[@name='InitializationState']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
-		public static unsafe global::Java.Lang.Enum ValueOf (string value)
+		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/salesforce/marketingcloud/mellevex/InitializationState;", "")]
+		public static unsafe global::Com.Salesforce.Marketingcloud.Mellevex.InitializationState ValueOf (string value)
 		{
 			// The argument becomes a Java local reference. The finally block frees it even when
 			// the call throws.
@@ -56,11 +56,10 @@ namespace Com.Salesforce.Marketingcloud.Mellevex {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_value);
-				// The JNI signature declares java.lang.Enum as the return type, so the result is
-				// typed Enum and must be cast to InitializationState. A name matching no constant
-				// makes Java's valueOf throw, and that surfaces as a Java exception.
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Ljava/lang/Enum;", __args);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Enum> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				// A name matching no constant makes Java's valueOf throw, and that surfaces as a
+				// Java exception.
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/salesforce/marketingcloud/mellevex/InitializationState;", __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Mellevex.InitializationState> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 			}
