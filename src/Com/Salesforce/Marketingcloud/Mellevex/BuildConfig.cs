@@ -21,13 +21,13 @@ namespace Com.Salesforce.Marketingcloud.Mellevex {
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
-		public		override	global::Java.Interop.JniPeerMembers JniPeerMembers {
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
-		protected override	global::System.IntPtr ThresholdClass {
+		protected override global::System.IntPtr ThresholdClass {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
@@ -50,17 +50,15 @@ namespace Com.Salesforce.Marketingcloud.Mellevex {
 		{
 			// A nonzero handle means a Java peer is already attached. Creating another Java object
 			// here would leave it with no managed owner.
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 
-						const string __id = "()V";
+			const string __id = "()V";
 			try {
-
-
 				// Creation runs in three steps: allocate the Java object, attach its handle to
 				// this wrapper, then run the Java constructor. SetHandle must come before
 				// FinishCreateInstance so the constructor call targets this peer.
-				var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				var __o = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 				SetHandle (__o.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 			} finally {
@@ -72,15 +70,15 @@ namespace Com.Salesforce.Marketingcloud.Mellevex {
 		/// here those callers must be rebuilt.
 		/// </summary>
 		[global::Android.Runtime.Register ("BUILD_TYPE")]
-		public const  string BuildType = (string) "release";
+		public const string BuildType = "release";
 
 		[global::Android.Runtime.Register ("DEBUG")]
-		public const  bool Debug = (bool) false;
+		public const bool Debug = false;
 
 		[global::Android.Runtime.Register ("LIBRARY_PACKAGE_NAME")]
-		public const  string LibraryPackageName = (string) "com.salesforce.marketingcloud.mellevex";
+		public const string LibraryPackageName = "com.salesforce.marketingcloud.mellevex";
 
 		[global::Android.Runtime.Register ("VERSION_NAME")]
-		public const  string VersionName = (string) "1.0.2";
+		public const string VersionName = "1.0.2";
 	}
 }

@@ -209,7 +209,7 @@ namespace Com.Salesforce.Marketingcloud.Mellevex.Components.Encryption {
 				// A null key is passed to Java as a null reference. Otherwise the existing peer
 				// handle is passed without creating a new reference, so nothing is deleted for it
 				// in finally.
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) privateKey) is null ? IntPtr.Zero : ((global::Java.Lang.Object) privateKey).Handle);
+				__args [0] = new JniArgumentValue ((privateKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) privateKey).Handle);
 				__args [1] = new JniArgumentValue (native_data);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("decryptWithRSA.(Ljava/security/PrivateKey;Ljava/lang/String;)Ljava/lang/String;", __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -227,7 +227,7 @@ namespace Com.Salesforce.Marketingcloud.Mellevex.Components.Encryption {
 			IntPtr native_data = JNIEnv.NewString (data);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) privateKey) is null ? IntPtr.Zero : ((global::Java.Lang.Object) privateKey).Handle);
+				__args [0] = new JniArgumentValue ((privateKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) privateKey).Handle);
 				__args [1] = new JniArgumentValue (native_data);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("decryptWithRSABytes.(Ljava/security/PrivateKey;Ljava/lang/String;)[B", __args);
 				// GetArray copies the returned Java byte array into a new managed array and
@@ -327,7 +327,7 @@ namespace Com.Salesforce.Marketingcloud.Mellevex.Components.Encryption {
 			IntPtr native_data = JNIEnv.NewString (data);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) publicKey) is null ? IntPtr.Zero : ((global::Java.Lang.Object) publicKey).Handle);
+				__args [0] = new JniArgumentValue ((publicKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) publicKey).Handle);
 				__args [1] = new JniArgumentValue (native_data);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("encryptWithRSA.(Ljava/security/PublicKey;Ljava/lang/String;)Ljava/lang/String;", __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -343,7 +343,7 @@ namespace Com.Salesforce.Marketingcloud.Mellevex.Components.Encryption {
 			IntPtr native_data = JNIEnv.NewString (data);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) publicKey) is null ? IntPtr.Zero : ((global::Java.Lang.Object) publicKey).Handle);
+				__args [0] = new JniArgumentValue ((publicKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) publicKey).Handle);
 				__args [1] = new JniArgumentValue (native_data);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("encryptWithRSABytes.(Ljava/security/PublicKey;Ljava/lang/String;)[B", __args);
 				return JNIEnv.GetArray<byte>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
