@@ -18,7 +18,7 @@ namespace Com.Salesforce.Marketingcloud.Mellevex.Components.Events
         /// </summary>
         internal static new nint class_ref {
             get {
-                return _members. JniPeerType.PeerReference.Handle;
+                return _members.JniPeerType.PeerReference.Handle;
             }
         }
 
