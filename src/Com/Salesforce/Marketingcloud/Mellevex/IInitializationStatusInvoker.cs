@@ -74,7 +74,7 @@ namespace Com.Salesforce.Marketingcloud.Mellevex {
 		{
 			// Takes the class of the actual object, not of the interface. The local reference is
 			// promoted to a global one so it outlives this JNI frame, then the local one is freed.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -105,7 +105,7 @@ namespace Com.Salesforce.Marketingcloud.Mellevex {
 				// cached for this instance.
 				if (id_getStatus == IntPtr.Zero)
 					id_getStatus = JNIEnv.GetMethodID (class_ref, "getStatus", "()I");
-				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getStatus);
+				return JNIEnv.CallIntMethod (Handle, id_getStatus);
 			}
 		}
 

@@ -74,7 +74,7 @@ namespace Com.Salesforce.Marketingcloud.Mellevex {
 		{
 			// Same pattern as the status wrapper: take the concrete class, keep a global reference
 			// to it, free the local one.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -111,7 +111,7 @@ namespace Com.Salesforce.Marketingcloud.Mellevex {
 				id_ready_Lcom_salesforce_marketingcloud_mellevex_MelleVex_ = JNIEnv.GetMethodID (class_ref, "ready", "(Lcom/salesforce/marketingcloud/mellevex/MelleVex;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (sdk);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ready_Lcom_salesforce_marketingcloud_mellevex_MelleVex_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_ready_Lcom_salesforce_marketingcloud_mellevex_MelleVex_, __args);
 		}
 
 	}

@@ -101,7 +101,7 @@ namespace Com.Salesforce.Marketingcloud.Mellevex.Modules
 			JValue* __args = stackalloc JValue [1];
 			// A null module is passed to Java as a null reference.
 			__args [0] = new JValue (module == null ? IntPtr.Zero : ((global::Java.Lang.Object) module).Handle);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_ready_Lcom_salesforce_marketingcloud_mellevex_modules_ModuleInterface_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_ready_Lcom_salesforce_marketingcloud_mellevex_modules_ModuleInterface_, __args);
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/salesforce/marketingcloud/mellevex/modules/ModuleReadyListener", typeof (IModuleReadyListenerInvoker));

@@ -13,7 +13,7 @@ namespace Com.Salesforce.Marketingcloud.Mellevex.Components.Logging {
 		{
 			// The Java object is only fully constructed once FinishCreateInstance runs, so sender
 			// is set after it.
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 

@@ -52,7 +52,7 @@ namespace Com.Salesforce.Marketingcloud.Mellevex.Modules.Cdp
 			// A derived managed type may already have been bound to a Java peer through the handle
 			// constructor. In that case creating a second Java instance would orphan one of them,
 			// so the constructor returns early.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// The managed string is copied into a new local JNI reference. The finally block

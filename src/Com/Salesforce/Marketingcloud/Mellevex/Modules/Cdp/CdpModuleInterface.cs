@@ -90,7 +90,7 @@ namespace Com.Salesforce.Marketingcloud.Mellevex.Modules.Cdp
 		{
 			// If a handle is already attached, the Java peer exists, so creating another one is
 			// skipped.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {

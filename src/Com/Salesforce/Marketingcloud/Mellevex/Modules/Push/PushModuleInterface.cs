@@ -41,7 +41,7 @@ namespace Com.Salesforce.Marketingcloud.Mellevex.Modules.Push {
 		[Register (".ctor", "()V", "")]
 		public unsafe PushModuleInterface () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
