@@ -36,7 +36,9 @@ namespace Java.Interop {
 		static Type? Lookup (string[] mappings, string javaType)
 		{
 			var value = TypeManager.LookupTypeMapping (mappings, javaType);
-			if (value == null) return null; return Type.GetType (value);
+			if (value == null)
+				return null;
+			return Type.GetType (value);
 		}
 
 		static Type? lookup_com_salesforce_marketingcloud_mellevex_components_identity_package (string klass)

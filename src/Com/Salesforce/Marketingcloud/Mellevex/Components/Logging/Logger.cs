@@ -314,7 +314,8 @@ namespace Com.Salesforce.Marketingcloud.Mellevex.Components.Logging
 				const string __id = "setRedactedValues.(Ljava/util/List;)V";
 				// The Java list is built before the try block, so a failed conversion leaves no
 				// reference to release.
-				IntPtr native_value = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (value);try {
+				IntPtr native_value = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (value);
+				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_value);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
